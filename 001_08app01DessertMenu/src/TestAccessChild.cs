@@ -1,0 +1,3 @@
+namespace _08app01___Dessert_Menu
+{
+}

@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace _14app01
+{
+    public partial class App : Application
+    {
+    }
+}
