@@ -32,23 +32,16 @@ namespace Tests
         }
 
         [Fact]
-        public void AllocateRejectsNegativeQuantity()
-        {
-            Component component = new Component();
-            component.Quantity = 10;
-
-            Assert.Throws<ArgumentException>(() => component.Allocate(-1, false));
-            Assert.Equal(10, component.Quantity);
-            Assert.Equal(0, component.QuantityAllocated);
-        }
-
-        [Fact]
-        public void AllocatingAllOnHandThrowsAndRecordsNothing()
+        public void FailedAllocateChangesNoStock()
         {
             Component component = new Component();
             component.Quantity = 5;
 
+            // A negative quantity is refused before any change.
+            Assert.Throws<ArgumentException>(() => component.Allocate(-1, false));
+            // Allocating all on hand fails in the Quantity setter, before anything is allocated.
             Assert.Throws<Exception>(() => component.Allocate(5, false));
+
             Assert.Equal(5, component.Quantity);
             Assert.Equal(0, component.QuantityAllocated);
         }
