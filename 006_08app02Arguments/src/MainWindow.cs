@@ -36,12 +36,12 @@ namespace _08app02___Arguments
         }
         public class Elephant
         {
-            private string origin;
+            private string name;
  
             public string Name
             {
-                get { return origin; }
-                set { origin = value; }
+                get { return name; }
+                set { name = value; }
             }
         }
     }
