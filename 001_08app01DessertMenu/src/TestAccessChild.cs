@@ -1,3 +1,0 @@
-namespace _08app01___Dessert_Menu
-{
-}
